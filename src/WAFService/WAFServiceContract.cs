@@ -21,10 +21,10 @@ namespace ServiceClient.WAFService {
         string GetDBVersionCustomPath(string dbPath);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/SetProxySettings", ReplyAction="http://tempuri.org/WAFServiceContract/SetProxySettingsResponse")]
-        string SetProxySettings(string oemID, ServiceClient.WAFService.ProxyData proxy);
+        string SetProxySettings(string oemID, ServiceClient.MiralorMonitoringService.ProxyData proxy);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/GetProxySettings", ReplyAction="http://tempuri.org/WAFServiceContract/GetProxySettingsResponse")]
-        ServiceClient.WAFService.ProxyData GetProxySettings(string oemID);
+        ServiceClient.MiralorMonitoringService.ProxyData GetProxySettings(string oemID);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/AddTelemetryData", ReplyAction="http://tempuri.org/WAFServiceContract/AddTelemetryDataResponse")]
         void AddTelemetryData(string oemID, System.Collections.ObjectModel.Collection<System.Collections.Generic.KeyValuePair<string, System.DateTime>> data);
@@ -48,7 +48,7 @@ namespace ServiceClient.WAFService {
         void SaveLicensingState(string oemID, string state, string parameters);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/GetLicensingInfo", ReplyAction="http://tempuri.org/WAFServiceContract/GetLicensingInfoResponse")]
-        ServiceClient.WAFService.LicensingInfo GetLicensingInfo(string oemID, ServiceClient.WAFService.OwnerType ownerType, string productName);
+        ServiceClient.WAFService.LicensingInfo GetLicensingInfo(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, string productName);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/PausePrinting", ReplyAction="http://tempuri.org/WAFServiceContract/PausePrintingResponse")]
         bool PausePrinting(string oemID, bool pause);
@@ -78,7 +78,7 @@ namespace ServiceClient.WAFService {
         bool CheckAdminPassword(string password, string oemID);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/SetAdminPassword", ReplyAction="http://tempuri.org/WAFServiceContract/SetAdminPasswordResponse")]
-        string SetAdminPassword(ServiceClient.WAFService.PasswordPair passwords, string oemID);
+        string SetAdminPassword(ServiceClient.MiralorMonitoringService.PasswordPair passwords, string oemID);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/GetAdminPassword", ReplyAction="http://tempuri.org/WAFServiceContract/GetAdminPasswordResponse")]
         string GetAdminPassword(string oemID);
@@ -216,40 +216,40 @@ namespace ServiceClient.WAFService {
         bool IsTrialDataAdded(string oemID);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/GetLicencesData", ReplyAction="http://tempuri.org/WAFServiceContract/GetLicencesDataResponse")]
-        ServiceClient.WAFService.Licences GetLicencesData(string oemID, ServiceClient.WAFService.OwnerType ownerType, string productName, bool checkUsedLicenses);
+        ServiceClient.MiralorMonitoringService.Licences GetLicencesData(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, string productName, bool checkUsedLicenses);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/SaveLicencesData", ReplyAction="http://tempuri.org/WAFServiceContract/SaveLicencesDataResponse")]
-        string SaveLicencesData(string oemID, ServiceClient.WAFService.Licences licences, ServiceClient.WAFService.OwnerType ownerType);
+        string SaveLicencesData(string oemID, ServiceClient.MiralorMonitoringService.Licences licences, ServiceClient.MiralorMonitoringService.OwnerType ownerType);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/SetLicenceChange", ReplyAction="http://tempuri.org/WAFServiceContract/SetLicenceChangeResponse")]
-        int SetLicenceChange(string oemID, ServiceClient.WAFService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.WAFService.LicenceData> owners, int allowedChanges);
+        int SetLicenceChange(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.MiralorMonitoringService.LicenceData> owners, int allowedChanges);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/ResetLicenceChange", ReplyAction="http://tempuri.org/WAFServiceContract/ResetLicenceChangeResponse")]
         string ResetLicenceChange(string oemID);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/IsUnlicensingAllowed", ReplyAction="http://tempuri.org/WAFServiceContract/IsUnlicensingAllowedResponse")]
-        bool IsUnlicensingAllowed(string oemID, ServiceClient.WAFService.OwnerType ownerType, int allowedChanges);
+        bool IsUnlicensingAllowed(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, int allowedChanges);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/SaveConcurentLicense", ReplyAction="http://tempuri.org/WAFServiceContract/SaveConcurentLicenseResponse")]
-        bool SaveConcurentLicense(string oemID, ServiceClient.WAFService.OwnerType ownerType, string ownerName, int licencesCount, double seconds);
+        bool SaveConcurentLicense(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, string ownerName, int licencesCount, double seconds);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/SaveConcurentLicenseList", ReplyAction="http://tempuri.org/WAFServiceContract/SaveConcurentLicenseListResponse")]
-        bool SaveConcurentLicenseList(string oemID, ServiceClient.WAFService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.WAFService.LicenceData> owners, int licencesCount, double seconds);
+        bool SaveConcurentLicenseList(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.MiralorMonitoringService.LicenceData> owners, int licencesCount, double seconds);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/UpdateLicencesData", ReplyAction="http://tempuri.org/WAFServiceContract/UpdateLicencesDataResponse")]
-        string UpdateLicencesData(string oemID, ServiceClient.WAFService.LicenceData licenceData, ServiceClient.WAFService.OwnerType ownerType);
+        string UpdateLicencesData(string oemID, ServiceClient.MiralorMonitoringService.LicenceData licenceData, ServiceClient.MiralorMonitoringService.OwnerType ownerType);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/StopConcurentLicences", ReplyAction="http://tempuri.org/WAFServiceContract/StopConcurentLicencesResponse")]
-        void StopConcurentLicences(string oemID, ServiceClient.WAFService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.WAFService.LicenceData> owners);
+        void StopConcurentLicences(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.MiralorMonitoringService.LicenceData> owners);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/UpdateTimeslots", ReplyAction="http://tempuri.org/WAFServiceContract/UpdateTimeslotsResponse")]
-        void UpdateTimeslots(string oemID, ServiceClient.WAFService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.WAFService.LicenceData> owners);
+        void UpdateTimeslots(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.MiralorMonitoringService.LicenceData> owners);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/GetConcurentLicencesData", ReplyAction="http://tempuri.org/WAFServiceContract/GetConcurentLicencesDataResponse")]
-        System.Collections.ObjectModel.Collection<ServiceClient.WAFService.ConcurentLicense> GetConcurentLicencesData(string oemID, ServiceClient.WAFService.OwnerType ownerType);
+        System.Collections.ObjectModel.Collection<ServiceClient.WAFService.ConcurentLicense> GetConcurentLicencesData(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/IsConcurentLicense", ReplyAction="http://tempuri.org/WAFServiceContract/IsConcurentLicenseResponse")]
-        bool IsConcurentLicense(string oemID, ServiceClient.WAFService.OwnerType ownerType, string ownerName);
+        bool IsConcurentLicense(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, string ownerName);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/RemoveLicensingDataCustomPath", ReplyAction="http://tempuri.org/WAFServiceContract/RemoveLicensingDataCustomPathResponse")]
         string RemoveLicensingDataCustomPath(string dbPath);
@@ -270,7 +270,7 @@ namespace ServiceClient.WAFService {
         string DeleteReactivationStartDate(string oemID);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/AddStartDate", ReplyAction="http://tempuri.org/WAFServiceContract/AddStartDateResponse")]
-        string AddStartDate(string oemID, string manualActivationStartDate, ServiceClient.WAFService.StartDateType startDateType);
+        string AddStartDate(string oemID, string manualActivationStartDate, ServiceClient.MiralorMonitoringService.StartDateType startDateType);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/IsManualActivationStarted", ReplyAction="http://tempuri.org/WAFServiceContract/IsManualActivationStartedResponse")]
         bool IsManualActivationStarted(string oemID);
@@ -396,7 +396,7 @@ namespace ServiceClient.WAFService {
         string DeleteMonitorHistoryData(string oemID);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/GetMonitoringHistoryData", ReplyAction="http://tempuri.org/WAFServiceContract/GetMonitoringHistoryDataResponse")]
-        System.Collections.ObjectModel.Collection<ServiceClient.WAFService.MonitoringHistoryData> GetMonitoringHistoryData(string oemID);
+        System.Collections.ObjectModel.Collection<ServiceClient.MiralorMonitoringService.MonitoringHistoryData> GetMonitoringHistoryData(string oemID);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/StartCustomJob", ReplyAction="http://tempuri.org/WAFServiceContract/StartCustomJobResponse")]
         long StartCustomJob(string printerID, string printerName, string oemID, string user, string domain, string computer, System.DateTime startTime, int status, int job, string docName, string path, string profileName, System.DateTime stopTime);
@@ -411,7 +411,7 @@ namespace ServiceClient.WAFService {
         bool GetRecordPagesSetting(string oemID);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/StartJobExt", ReplyAction="http://tempuri.org/WAFServiceContract/StartJobExtResponse")]
-        System.Collections.Generic.KeyValuePair<long, bool> StartJobExt(string printerID, string printerName, string oemID, string user, string domain, string computer, string docName, int job, ServiceClient.WAFService.ConnectionType connection);
+        System.Collections.Generic.KeyValuePair<long, bool> StartJobExt(string printerID, string printerName, string oemID, string user, string domain, string computer, string docName, int job, ServiceClient.MiralorMonitoringService.ConnectionType connection);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/GetPrintingsInfo", ReplyAction="http://tempuri.org/WAFServiceContract/GetPrintingsInfoResponse")]
         ServiceClient.WAFService.PrintingsInfo GetPrintingsInfo(string oemID);
@@ -420,7 +420,7 @@ namespace ServiceClient.WAFService {
         ServiceClient.WAFService.PrintingsInfo ResetPrintingInfo(string oemID);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/GetLicPrintInfo", ReplyAction="http://tempuri.org/WAFServiceContract/GetLicPrintInfoResponse")]
-        ServiceClient.WAFService.LicPrintInfo GetLicPrintInfo(string oemID, ServiceClient.WAFService.OwnerType ownerType, string productName);
+        ServiceClient.WAFService.LicPrintInfo GetLicPrintInfo(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, string productName);
 
         [OperationContractAttribute(Action="http://tempuri.org/WAFServiceContract/GetRefreshPauseInfo", ReplyAction="http://tempuri.org/WAFServiceContract/GetRefreshPauseInfoResponse")]
         System.Collections.Generic.KeyValuePair<bool, int> GetRefreshPauseInfo(string oemID);

@@ -57,12 +57,12 @@ namespace ServiceClient.WAFService {
             return base.Channel.GetDBVersionCustomPath(dbPath);
         }
 
-        public string SetProxySettings(string oemID, ServiceClient.WAFService.ProxyData proxy)
+        public string SetProxySettings(string oemID, ServiceClient.MiralorMonitoringService.ProxyData proxy)
         {
             return base.Channel.SetProxySettings(oemID, proxy);
         }
         
-        public ServiceClient.WAFService.ProxyData GetProxySettings(string oemID)
+        public ServiceClient.MiralorMonitoringService.ProxyData GetProxySettings(string oemID)
         {
             return base.Channel.GetProxySettings(oemID);
         }
@@ -102,7 +102,7 @@ namespace ServiceClient.WAFService {
             base.Channel.SaveLicensingState(oemID, state, parameters);
         }
 
-        public ServiceClient.WAFService.LicensingInfo GetLicensingInfo(string oemID, ServiceClient.WAFService.OwnerType ownerType, string productName)
+        public ServiceClient.WAFService.LicensingInfo GetLicensingInfo(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, string productName)
         {
             return base.Channel.GetLicensingInfo(oemID, ownerType, productName);
         }
@@ -152,7 +152,7 @@ namespace ServiceClient.WAFService {
             return base.Channel.CheckAdminPassword(password, oemID);
         }
         
-        public string SetAdminPassword(ServiceClient.WAFService.PasswordPair passwords, string oemID)
+        public string SetAdminPassword(ServiceClient.MiralorMonitoringService.PasswordPair passwords, string oemID)
         {
             return base.Channel.SetAdminPassword(passwords, oemID);
         }
@@ -382,17 +382,17 @@ namespace ServiceClient.WAFService {
             return base.Channel.IsTrialDataAdded(oemID);
         }
         
-        public ServiceClient.WAFService.Licences GetLicencesData(string oemID, ServiceClient.WAFService.OwnerType ownerType, string productName, bool checkUsedLicenses)
+        public ServiceClient.MiralorMonitoringService.Licences GetLicencesData(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, string productName, bool checkUsedLicenses)
         {
             return base.Channel.GetLicencesData(oemID, ownerType, productName, checkUsedLicenses);
         }
         
-        public string SaveLicencesData(string oemID, ServiceClient.WAFService.Licences licences, ServiceClient.WAFService.OwnerType ownerType)
+        public string SaveLicencesData(string oemID, ServiceClient.MiralorMonitoringService.Licences licences, ServiceClient.MiralorMonitoringService.OwnerType ownerType)
         {
             return base.Channel.SaveLicencesData(oemID, licences, ownerType);
         }
         
-        public int SetLicenceChange(string oemID, ServiceClient.WAFService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.WAFService.LicenceData> owners, int allowedChanges)
+        public int SetLicenceChange(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.MiralorMonitoringService.LicenceData> owners, int allowedChanges)
         {
             return base.Channel.SetLicenceChange(oemID, ownerType, owners, allowedChanges);
         }
@@ -402,42 +402,42 @@ namespace ServiceClient.WAFService {
             return base.Channel.ResetLicenceChange(oemID);
         }
         
-        public bool IsUnlicensingAllowed(string oemID, ServiceClient.WAFService.OwnerType ownerType, int allowedChanges)
+        public bool IsUnlicensingAllowed(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, int allowedChanges)
         {
             return base.Channel.IsUnlicensingAllowed(oemID, ownerType, allowedChanges);
         }
         
-        public bool SaveConcurentLicense(string oemID, ServiceClient.WAFService.OwnerType ownerType, string ownerName, int licencesCount, double seconds)
+        public bool SaveConcurentLicense(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, string ownerName, int licencesCount, double seconds)
         {
             return base.Channel.SaveConcurentLicense(oemID, ownerType, ownerName, licencesCount, seconds);
         }
         
-        public bool SaveConcurentLicenseList(string oemID, ServiceClient.WAFService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.WAFService.LicenceData> owners, int licencesCount, double seconds)
+        public bool SaveConcurentLicenseList(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.MiralorMonitoringService.LicenceData> owners, int licencesCount, double seconds)
         {
             return base.Channel.SaveConcurentLicenseList(oemID, ownerType, owners, licencesCount, seconds);
         }
         
-        public string UpdateLicencesData(string oemID, ServiceClient.WAFService.LicenceData licenceData, ServiceClient.WAFService.OwnerType ownerType)
+        public string UpdateLicencesData(string oemID, ServiceClient.MiralorMonitoringService.LicenceData licenceData, ServiceClient.MiralorMonitoringService.OwnerType ownerType)
         {
             return base.Channel.UpdateLicencesData(oemID, licenceData, ownerType);
         }
         
-        public void StopConcurentLicences(string oemID, ServiceClient.WAFService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.WAFService.LicenceData> owners)
+        public void StopConcurentLicences(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.MiralorMonitoringService.LicenceData> owners)
         {
             base.Channel.StopConcurentLicences(oemID, ownerType, owners);
         }
         
-        public void UpdateTimeslots(string oemID, ServiceClient.WAFService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.WAFService.LicenceData> owners)
+        public void UpdateTimeslots(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, System.Collections.ObjectModel.Collection<ServiceClient.MiralorMonitoringService.LicenceData> owners)
         {
             base.Channel.UpdateTimeslots(oemID, ownerType, owners);
         }
         
-        public System.Collections.ObjectModel.Collection<ServiceClient.WAFService.ConcurentLicense> GetConcurentLicencesData(string oemID, ServiceClient.WAFService.OwnerType ownerType)
+        public System.Collections.ObjectModel.Collection<ServiceClient.WAFService.ConcurentLicense> GetConcurentLicencesData(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType)
         {
             return base.Channel.GetConcurentLicencesData(oemID, ownerType);
         }
         
-        public bool IsConcurentLicense(string oemID, ServiceClient.WAFService.OwnerType ownerType, string ownerName)
+        public bool IsConcurentLicense(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, string ownerName)
         {
             return base.Channel.IsConcurentLicense(oemID, ownerType, ownerName);
         }
@@ -472,7 +472,7 @@ namespace ServiceClient.WAFService {
             return base.Channel.DeleteReactivationStartDate(oemID);
         }
         
-        public string AddStartDate(string oemID, string manualActivationStartDate, ServiceClient.WAFService.StartDateType startDateType)
+        public string AddStartDate(string oemID, string manualActivationStartDate, ServiceClient.MiralorMonitoringService.StartDateType startDateType)
         {
             return base.Channel.AddStartDate(oemID, manualActivationStartDate, startDateType);
         }
@@ -682,7 +682,7 @@ namespace ServiceClient.WAFService {
             return base.Channel.DeleteMonitorHistoryData(oemID);
         }
         
-        public System.Collections.ObjectModel.Collection<ServiceClient.WAFService.MonitoringHistoryData> GetMonitoringHistoryData(string oemID)
+        public System.Collections.ObjectModel.Collection<ServiceClient.MiralorMonitoringService.MonitoringHistoryData> GetMonitoringHistoryData(string oemID)
         {
             return base.Channel.GetMonitoringHistoryData(oemID);
         }
@@ -707,7 +707,7 @@ namespace ServiceClient.WAFService {
             return base.Channel.GetRecordPagesSetting(oemID);
         }
         
-        public System.Collections.Generic.KeyValuePair<long, bool> StartJobExt(string printerID, string printerName, string oemID, string user, string domain, string computer, string docName, int job, ServiceClient.WAFService.ConnectionType connection)
+        public System.Collections.Generic.KeyValuePair<long, bool> StartJobExt(string printerID, string printerName, string oemID, string user, string domain, string computer, string docName, int job, ServiceClient.MiralorMonitoringService.ConnectionType connection)
         {
             return base.Channel.StartJobExt(printerID, printerName, oemID, user, domain, computer, docName, job, connection);
         }
@@ -722,7 +722,7 @@ namespace ServiceClient.WAFService {
             return base.Channel.ResetPrintingInfo(oemID);
         }
         
-        public ServiceClient.WAFService.LicPrintInfo GetLicPrintInfo(string oemID, ServiceClient.WAFService.OwnerType ownerType, string productName)
+        public ServiceClient.WAFService.LicPrintInfo GetLicPrintInfo(string oemID, ServiceClient.MiralorMonitoringService.OwnerType ownerType, string productName)
         {
             return base.Channel.GetLicPrintInfo(oemID, ownerType, productName);
         }

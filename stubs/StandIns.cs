@@ -5,6 +5,7 @@ namespace ServiceClient.Stubs {
     using System.Collections.Generic;
     using System.ServiceModel;
     using ServiceClient.LogService;
+    using ServiceClient.MiralorMonitoringService;
 
     public static class StandIns {
 
@@ -12,6 +13,7 @@ namespace ServiceClient.Stubs {
             List<ServiceHost> hosts = new List<ServiceHost>();
             LogStandIn log = new LogStandIn();
             log.Host = Open(hosts, log, typeof(LogServiceContract), new Uri(baseAddress, "LogService"));
+            Open(hosts, new MonitoringStandIn(), typeof(MonitoringServiceContract), new Uri(baseAddress, "MonitoringService"));
             Open(hosts, new ActivationStandIn(), typeof(ActivationAPI), new Uri(baseAddress, "ActivationAPI"));
             return hosts;
         }

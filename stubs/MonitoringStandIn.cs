@@ -32,8 +32,6 @@ namespace ServiceClient.Stubs {
             return entries.Select(entry => Change(entry.RecordID, change)).ToList().Find(error => error != null);
         }
 
-        static bool In<T>(Collection<T> wanted, T value) { return wanted == null || wanted.Count == 0 || wanted.Contains(value); }
-
         IEnumerable<MonitoringData> Filter(Collection<string> computers, DateTime start, DateTime stop, Collection<int> status, Collection<int> types, Collection<int> actions, Collection<string> apps, string searchText, bool? archived) {
             return records.Where(r => In(computers, r.ComputerID) && r.StartDate >= start && r.StartDate <= stop && In(status, (int)r.Status) && In(types, (int)r.BackupType)
                 && In(actions, (int)r.Action) && In(apps, r.Application) && (string.IsNullOrEmpty(searchText) || (r.Name + "\n" + r.Description).Contains(searchText)) && (archived == null || r.Archived == archived));
@@ -117,6 +115,10 @@ namespace ServiceClient.Stubs {
         public void AddFirewallRule(int port, bool checkExistence) { Set(port, "firewall"); }
 
         public bool ExistsFirewallRule() { return Get<int?>("firewall") != null; }
+
+        public void SetUseHttpSetting(string oemID, bool useHttpConnection) { Set(useHttpConnection, "http", oemID); }
+
+        public bool GetUseHttpSetting(string oemID) { return Get<bool>("http", oemID); }
 
         public string GetKey(string oemID, string code, FileType fileType) { return null; }
 

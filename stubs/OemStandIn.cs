@@ -16,9 +16,7 @@ namespace ServiceClient.Stubs {
 
         protected void Set(object value, params object[] key) { values[string.Join("/", key)] = value; }
 
-        public void SetUseHttpSetting(string oemID, bool useHttpConnection) { Set(useHttpConnection, "http", oemID); }
-
-        public bool GetUseHttpSetting(string oemID) { return Get<bool>("http", oemID); }
+        protected static bool In<T>(Collection<T> wanted, T value) { return wanted == null || wanted.Count == 0 || wanted.Contains(value); }
 
         public string SetProxySettings(string oemID, ProxyData proxy) { Set(proxy, "proxy", oemID); return null; }
 

@@ -6,6 +6,7 @@ namespace ServiceClient.Stubs {
     using System.ServiceModel;
     using ServiceClient.LogService;
     using ServiceClient.MiralorMonitoringService;
+    using ServiceClient.WAFService;
 
     public static class StandIns {
 
@@ -13,6 +14,7 @@ namespace ServiceClient.Stubs {
             List<ServiceHost> hosts = new List<ServiceHost>();
             LogStandIn log = new LogStandIn();
             log.Host = Open(hosts, log, typeof(LogServiceContract), new Uri(baseAddress, "LogService"));
+            Open(hosts, new WAFStandIn(dataFolder), typeof(WAFServiceContract), new Uri(baseAddress, "WAFService"));
             Open(hosts, new MonitoringStandIn(), typeof(MonitoringServiceContract), new Uri(baseAddress, "MonitoringService"));
             Open(hosts, new ActivationStandIn(), typeof(ActivationAPI), new Uri(baseAddress, "ActivationAPI"));
             return hosts;

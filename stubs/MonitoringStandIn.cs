@@ -21,15 +21,10 @@ namespace ServiceClient.Stubs {
 
         long lastRecordID;
 
-        string Change(long recordID, Action<MonitoringData> change) {
-            MonitoringData record = records.Find(r => r.RecordID == recordID);
-            if (record == null) return "No monitoring record " + recordID;
-            change(record);
-            return null;
-        }
+        string Change(long recordID, Action<MonitoringData> change) { return Change(records.Find(r => r.RecordID == recordID), "monitoring record " + recordID, change); }
 
         string ChangeEach(Collection<MonitoringData> entries, Action<MonitoringData> change) {
-            return entries.Select(entry => Change(entry.RecordID, change)).ToList().Find(error => error != null);
+            return FirstError(entries.Select(entry => Change(entry.RecordID, change)));
         }
 
         IEnumerable<MonitoringData> Filter(Collection<string> computers, DateTime start, DateTime stop, Collection<int> status, Collection<int> types, Collection<int> actions, Collection<string> apps, string searchText, bool? archived) {

@@ -16,6 +16,24 @@ namespace ServiceClient.Stubs {
 
         protected void Set(object value, params object[] key) { values[string.Join("/", key)] = value; }
 
+        protected static readonly OwnerType[] OwnerTypes = (OwnerType[])Enum.GetValues(typeof(OwnerType));
+
+        protected static string Change<T>(T item, string what, Action<T> change) where T : class {
+            if (item != null) change(item);
+            return Found(item != null, what);
+        }
+
+        protected static string Found(bool found, string what) { return found ? null : "Not found: " + what; }
+
+        protected static string FirstError(IEnumerable<string> errors) { return errors.ToList().Find(error => error != null); }
+
+        bool SetDate(string text, params object[] key) {
+            DateTime date;
+            bool parsed = DateTime.TryParse(text, out date);
+            if (parsed) Set(date, key);
+            return parsed;
+        }
+
         protected static bool In<T>(Collection<T> wanted, T value) { return wanted == null || wanted.Count == 0 || wanted.Contains(value); }
 
         public string SetProxySettings(string oemID, ProxyData proxy) { Set(proxy, "proxy", oemID); return null; }
@@ -33,7 +51,7 @@ namespace ServiceClient.Stubs {
         public void SetTrialQuantity(string oemID, int quantity) { Set(quantity, "trial quantity", oemID); }
 
         public string AddDefaultLicenseData(string oemID) {
-            foreach (OwnerType ownerType in Enum.GetValues(typeof(OwnerType))) if (GetLicencesData(oemID, ownerType, null, false) == null) SaveLicencesData(oemID, new Licences { LicencesData = new Collection<LicenceData>() }, ownerType);
+            foreach (OwnerType ownerType in OwnerTypes) if (GetLicencesData(oemID, ownerType, null, false) == null) SaveLicencesData(oemID, new Licences { LicencesData = new Collection<LicenceData>() }, ownerType);
             return null;
         }
 
@@ -42,7 +60,7 @@ namespace ServiceClient.Stubs {
         public string SaveLicencesData(string oemID, Licences licences, OwnerType ownerType) { Set(licences, "licences", oemID, ownerType); return null; }
 
         public DateTime GetExpirationDate(string oemID) {
-            return Enum.GetValues(typeof(OwnerType)).Cast<OwnerType>().Select(ownerType => GetLicencesData(oemID, ownerType, null, false)).Where(l => l != null).Select(l => l.ExpirationDate).DefaultIfEmpty().Max();
+            return OwnerTypes.Select(ownerType => GetLicencesData(oemID, ownerType, null, false)).Where(l => l != null).Select(l => l.ExpirationDate).DefaultIfEmpty().Max();
         }
 
         public int SetLicenceChange(string oemID, OwnerType ownerType, Collection<LicenceData> owners, int allowedChanges) {
@@ -54,25 +72,15 @@ namespace ServiceClient.Stubs {
 
         public string ResetLicenceChange(string oemID) { Set(0, "changes", oemID); return null; }
 
-        public bool SetUnblockingEndDate(string oemID, string unblockingTime) {
-            DateTime date;
-            if (!DateTime.TryParse(unblockingTime, out date)) return false;
-            Set(date, "unblocking", oemID);
-            return true;
-        }
+        public bool SetUnblockingEndDate(string oemID, string unblockingTime) { return SetDate(unblockingTime, "unblocking", oemID); }
 
-        public string AddStartDate(string oemID, string startDate, StartDateType startDateType) {
-            DateTime date;
-            if (!DateTime.TryParse(startDate, out date)) return "Not a date: " + startDate;
-            Set(date, startDateType, oemID);
-            return null;
-        }
+        public string AddStartDate(string oemID, string startDate, StartDateType startDateType) { return SetDate(startDate, startDateType, oemID) ? null : "Not a date: " + startDate; }
 
         public DateTime GetReactivationStartDate(string oemID) { return Get<DateTime>(StartDateType.Reactivation, oemID); }
 
         public DateTime GetManualActivationStartDate(string oemID) { return Get<DateTime>(StartDateType.ManualActivation, oemID); }
 
-        public string DeleteReactivationStartDate(string oemID) { values.Remove(StartDateType.Reactivation + "/" + oemID); return null; }
+        public string DeleteReactivationStartDate(string oemID) { Set(default(DateTime), StartDateType.Reactivation, oemID); return null; }
 
         public bool CheckAdminPassword(string password, string oemID) { return password == GetAdminPassword(oemID); }
 

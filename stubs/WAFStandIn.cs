@@ -43,13 +43,6 @@ namespace ServiceClient.Stubs {
 
         Store Of(string oemID) { Store store; return stores.TryGetValue(oemID, out store) ? store : stores[oemID] = new Store(); }
 
-        static string Found(bool found, string what) { return found ? null : "Not found: " + what; }
-
-        static string Change<T>(T item, string what, Action<T> change) where T : class {
-            if (item != null) change(item);
-            return Found(item != null, what);
-        }
-
         static Collection<T> Collect<T>(IEnumerable<T> items) { return new Collection<T>(items.ToList()); }
 
         IEnumerable<Guid> Descendants(Store store, Guid parentId) { return store.Links.Where(l => l.ParentId == parentId).SelectMany(l => new[] { l.ChildId }.Concat(Descendants(store, l.ChildId))).Distinct().ToList(); }
@@ -75,7 +68,7 @@ namespace ServiceClient.Stubs {
 
         string ChangeJob(long jobIndex, string oemID, Action<MonitoringData> change) { return Change(Of(oemID).Jobs.Find(j => j.Index == jobIndex), "print job " + jobIndex, change); }
 
-        string ChangeEach(Collection<MonitoringData> entries, string oemID, Action<MonitoringData> change) { return entries.Select(e => ChangeJob(e.Index, oemID, change)).ToList().Find(error => error != null); }
+        string ChangeEach(Collection<MonitoringData> entries, string oemID, Action<MonitoringData> change) { return FirstError(entries.Select(e => ChangeJob(e.Index, oemID, change))); }
 
         long AddJob(string oemID, MonitoringData job) {
             job.Index = ++lastJobIndex;
@@ -142,7 +135,7 @@ namespace ServiceClient.Stubs {
         }
 
         public string RemoveLicensingDataCustomPath(string dbPath) {
-            foreach (OwnerType ownerType in Enum.GetValues(typeof(OwnerType))) Set(null, "licences", dbPath, ownerType);
+            foreach (OwnerType ownerType in OwnerTypes) Set(null, "licences", dbPath, ownerType);
             return null;
         }
 
@@ -338,7 +331,7 @@ namespace ServiceClient.Stubs {
 
         public Collection<string> GetPrintersForActiveProfile(string activeProfile, string oemID) { return Collect(Of(oemID).Printers.Where(p => p.ActiveProfile == activeProfile).Select(p => p.Printer)); }
 
-        public string UpdatePrintersActiveProfile(Collection<string> printers, string activeProfile, string oemID) { return printers.Select(p => UpdateActiveProfilePrinterData(p, activeProfile, oemID)).ToList().Find(error => error != null); }
+        public string UpdatePrintersActiveProfile(Collection<string> printers, string activeProfile, string oemID) { return FirstError(printers.Select(p => UpdateActiveProfilePrinterData(p, activeProfile, oemID))); }
 
         public Collection<PrinterInfo> GetPrinterPublicProfilesInfo(string printer, string oemID) { Collection<PrinterInfo> profiles; return Of(oemID).PublicProfiles.TryGetValue(printer, out profiles) ? profiles : null; }
 

@@ -4,6 +4,8 @@ namespace ServiceClient.Stubs {
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel;
+    using System.ServiceModel.Dispatcher;
+    using System.Threading.Tasks;
     using ServiceClient.LogService;
 
     [ServiceBehavior(InstanceContextMode=InstanceContextMode.Single)]
@@ -36,7 +38,11 @@ namespace ServiceClient.Stubs {
 
         public Entry[] GetAllLogs(string oemID, string productName) { return entries.Where(e => e.OemID == oemID && e.ProductName == productName).ToArray(); }
 
-        public void ShutDown() { Host.Close(); }
+        // Later calls find no endpoint at once; the host closes once the reply has gone, as Mono's Close drops a reply still being written.
+        public void ShutDown() {
+            OperationContext.Current.EndpointDispatcher.AddressFilter = new MatchNoneMessageFilter();
+            Task.Delay(1000).ContinueWith(task => Host.Close());
+        }
 
         public Version GetServerSupportedVersion() { return GetType().Assembly.GetName().Version; }
     }
